@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ApplicationGestionSA.Periode
+{
+    /// <summary>
+    /// Logique d'interaction pour AjouterPeriode.xaml
+    /// </summary>
+    public partial class AjouterPeriode : Window
+    {
+        public AjouterPeriode()
+        {
+            InitializeComponent();
+        }
+    }
+}

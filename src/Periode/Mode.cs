@@ -1,0 +1,8 @@
+namespace ApplicationGestionSA.Periode
+{
+    internal enum Mode
+    {
+        Ajout = 0,
+        Modification = 1
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ApplicationGestionSA.Periode
+{
+    /// <summary>
+    /// Logique d'interaction pour ModifierPeriode.xaml
+    /// </summary>
+    public partial class ModifierPeriode : Window
+    {
+        public ModifierPeriode()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Globalization;
+
+namespace ApplicationGestionSA.Util
+{
+    public static class StringExtensions
+    {
+        public static bool ContainsCaseInsensitive(this string source, string substring)
+        {
+            var res = CultureInfo.CurrentCulture.CompareInfo.IndexOf(
+                source, substring, CompareOptions.IgnoreCase) >= 0;
+            return res;
+        }
+    }
+}
