@@ -32,7 +32,7 @@ namespace ApplicationGestionSA
             }
             else
             {
-               Login login = new Login();
+               Login2 login = new Login2();
                 login.Show();
                 this.Close();
             }
