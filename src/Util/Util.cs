@@ -24,13 +24,13 @@ namespace ApplicationGestionSA.Util
         public static void SaveFile(string file)
         {
             // Create the Pack file 
-            Package package = Package.Open("D:\\Chap14Ex3.pack", FileMode.Create);
+            using Package package = Package.Open(file + ".pack", FileMode.Create);
             // Add the Document part to the Package 
             Uri docUri =
             PackUriHelper.CreatePartUri(new Uri(file, UriKind.Relative));
             PackagePart partDoc = package.CreatePart(docUri,
             System.Net.Mime.MediaTypeNames.Text.RichText);
-            FileStream fileStream = new FileStream(file, FileMode.Open, FileAccess.Read);
+            using FileStream fileStream = new FileStream(file, FileMode.Open, FileAccess.Read);
             fileStream.CopyTo(partDoc.GetStream(FileMode.Create));
             package.Close();
         }

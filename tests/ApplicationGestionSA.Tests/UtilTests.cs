@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.IO.Packaging;
 using System.Linq;
 using ApplicationGestionSA.Util;
 using Xunit;
@@ -25,6 +27,25 @@ namespace ApplicationGestionSA.Tests
             Assert.True(ApplicationGestionSA.Util.Util.UrlIsValid("https://exemple.org/"));
             Assert.False(ApplicationGestionSA.Util.Util.UrlIsValid("ftp://exemple.org/image.jpeg"));
             Assert.False(ApplicationGestionSA.Util.Util.UrlIsValid("images/no-image.jpeg"));
+        }
+
+        [Fact]
+        public void SaveFile_UnPaquetParFichier_SansEcraserLePrecedent()
+        {
+            string premier = Path.GetRandomFileName() + ".rtf", second = Path.GetRandomFileName() + ".rtf";
+            File.WriteAllText(premier, "premier");
+            File.WriteAllText(second, "second");
+
+            ApplicationGestionSA.Util.Util.SaveFile(premier);
+            ApplicationGestionSA.Util.Util.SaveFile(second);
+
+            using (Package package = Package.Open(premier + ".pack", FileMode.Open, FileAccess.Read))
+            using (StreamReader contenu = new StreamReader(package.GetParts().Single().GetStream()))
+            {
+                Assert.Equal("premier", contenu.ReadToEnd());
+            }
+            foreach (string fichier in new[] { premier, second, premier + ".pack", second + ".pack" })
+                File.Delete(fichier);
         }
 
         [Fact]
