@@ -308,13 +308,15 @@ namespace ApplicationGestionSA.DB
         public bool AjouterCentre(DetailCentre centre)
         {
             bool ajouter = false;
-            string query = "INSERT INTO centresanteants (idCentre,codeCentre,codeMogataa,codeWilaya,decriCentreFR,descriCentreAR) " +
+            string query = "INSERT INTO centresanteants (idCentre,codeCentre,codeMogataa,codeWilaya,decriCentreFR,descriCentreAR,idWilaya,idMogataa) " +
                 "VALUES (@idCentre," +
                         "@codeCentre," +
                         "@codeMogataa," +
-                        "@idWilaya," +
+                        "@codeWilaya," +
                         "@descriCentreFr," +
-                        "@descriCentreAr)";
+                        "@descriCentreAr," +
+                        "@idWilaya," +
+                        "@idMogataa)";
             MySqlCommand cmd = new MySqlCommand(query, dbCon);
             cmd.Parameters.AddWithValue("@idCentre", centre.IdCentre);
             cmd.Parameters.AddWithValue("@codeCentre", "9999");
@@ -323,6 +325,7 @@ namespace ApplicationGestionSA.DB
             cmd.Parameters.AddWithValue("@codeMogataa", "99999");
             cmd.Parameters.AddWithValue("@codeWilaya", "99");
             cmd.Parameters.AddWithValue("@idWilaya", centre.IdWilaya);
+            cmd.Parameters.AddWithValue("@idMogataa", centre.IdMogataa);
             if (this.OpenConnection() == true)
             {
                 cmd.Connection = dbCon;
