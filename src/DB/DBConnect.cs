@@ -607,7 +607,7 @@ namespace ApplicationGestionSA.DB
                     Periode.Periode p = new Periode.Periode();
                       p.Id = Convert.ToInt32(reader["idDateGest"]);
                       p.Description = reader["descriDateGest"].ToString()!;
-                      p.DateFin = Convert.ToDateTime(reader["dateFinStockage"]);
+                      p.DateFin = reader["dateFinStockage"] == DBNull.Value ? null : Convert.ToDateTime(reader["dateFinStockage"]);
                       p.DateDebut = Convert.ToDateTime(reader["dateDebutStockage"]);
                       p.IdCentre = Convert.ToInt32(reader["idCentre"]);
                       periodes.Add(p);
@@ -646,7 +646,7 @@ namespace ApplicationGestionSA.DB
                     Periode.Periode p = periode;
                     p.Id = Convert.ToInt32(reader["idDateGest"]);
                     p.Description = reader["descriDateGest"].ToString()!;
-                    p.DateFin = Convert.ToDateTime(reader["dateFinStockage"]);
+                    p.DateFin = reader["dateFinStockage"] == DBNull.Value ? null : Convert.ToDateTime(reader["dateFinStockage"]);
                     p.DateDebut = Convert.ToDateTime(reader["dateDebutStockage"]);
                     p.IdCentre = Convert.ToInt32(reader["idCentre"]);
                 }
