@@ -11,7 +11,7 @@ namespace ApplicationGestionSA.DB
 {
     partial class DBConnect
     {
-        #region ConnexionnDB
+        #region ConnexionDB
         public bool OpenConnection()
         {
             bool connection = false;
@@ -57,7 +57,6 @@ namespace ApplicationGestionSA.DB
         public bool ConnexionValide(String email, String password)
         {
             bool connexionvalide = false; 
-            string data = "";
 
             string sql = "select email, password from login where email = @email and password = @password";
 
@@ -68,19 +67,16 @@ namespace ApplicationGestionSA.DB
                     cmd.Parameters.AddWithValue("@email", email);
                     cmd.Parameters.AddWithValue("@password", password);
 
-                    #region wilaya
-
                     //Create a data reader and Execute the command
-                    MySqlDataReader readerWilaya = cmd.ExecuteReader();
+                    MySqlDataReader reader = cmd.ExecuteReader();
 
-                    while (readerWilaya.Read())
+                    while (reader.Read())
                 {
-                    data = readerWilaya["email"] + "__" + readerWilaya["password"];
                     connexionvalide=true;
                 }
 
                 //close Data Reader
-                readerWilaya.Close();
+                reader.Close();
 
                 if(email == "admin@centre-sante.example")
                 {
@@ -95,8 +91,6 @@ namespace ApplicationGestionSA.DB
                     MySqlDataReader visiteur = cmd.ExecuteReader();
                     visiteur.Close();
                 }
-
-                #endregion
 
                
                 //close Connection
