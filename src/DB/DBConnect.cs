@@ -147,7 +147,7 @@ namespace ApplicationGestionSA.DB
             }
         }
         //Select statement
-        public List<DetailCentre> GetCentresMogataa(int idMogataaa)
+        public List<DetailCentre> GetCentresMogataa(int idMogataa)
         {
             List<DetailCentre> centres = new List<DetailCentre>();
             string query = "SELECT * FROM `liste_centres` where idMogataa = @idMogataa  order by idMogataa,descriCentreFr";
@@ -157,7 +157,7 @@ namespace ApplicationGestionSA.DB
             {
                 //Create Command
                 MySqlCommand cmd = new MySqlCommand(query, dbCon);
-                cmd.Parameters.AddWithValue("@idMogataa", idMogataaa);
+                cmd.Parameters.AddWithValue("@idMogataa", idMogataa);
                 //Create a data reader and Execute the command
                 MySqlDataReader reader = cmd.ExecuteReader();
                 while (reader.Read())
@@ -202,11 +202,11 @@ namespace ApplicationGestionSA.DB
                 MySqlDataReader reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
-                    Mogataa centre = new Mogataa();
-                    centre.id = Convert.ToInt32(reader["id"]);
-                    centre.DescriptionFR = reader["DescriptionFR"].ToString()!;
-                    centre.idWilaya = Convert.ToInt32(reader["wilaya"]);
-                    mogataas.Add(centre);
+                    Mogataa mogataa = new Mogataa();
+                    mogataa.id = Convert.ToInt32(reader["id"]);
+                    mogataa.DescriptionFR = reader["DescriptionFR"].ToString()!;
+                    mogataa.idWilaya = Convert.ToInt32(reader["wilaya"]);
+                    mogataas.Add(mogataa);
                 }
 
                 //close Data Reader
@@ -225,7 +225,7 @@ namespace ApplicationGestionSA.DB
         }
         public List<Mogataa> GetMogataa(int idWilaya)
         {
-            List<Mogataa> mogataaa = new List<Mogataa>();
+            List<Mogataa> mogataas = new List<Mogataa>();
             string query = "SELECT * from mogataa where wilaya = @idWilaya order by DescriptionFR ";
             //Open connection
             if (this.OpenConnection() == true)
@@ -243,7 +243,7 @@ namespace ApplicationGestionSA.DB
                     mogataa.id = Convert.ToInt32(reader["id"]);
                     mogataa.DescriptionFR = reader["DescriptionFR"].ToString()!;
                     mogataa.idWilaya = Convert.ToInt32(reader["wilaya"]);
-                    mogataaa.Add(mogataa);
+                    mogataas.Add(mogataa);
                 }
 
                 //close Data Reader
@@ -253,11 +253,11 @@ namespace ApplicationGestionSA.DB
                 this.CloseConnection();
 
                 //return list to be displayed
-                return mogataaa;
+                return mogataas;
             }
             else
             {
-                return mogataaa;
+                return mogataas;
             }
         }
         public List<Wilaya> GetALLWilaya()
