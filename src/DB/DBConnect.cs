@@ -331,7 +331,7 @@ namespace ApplicationGestionSA.DB
         }
         public bool ModifierCentre(DetailCentre centre)
         {
-            bool ajouter = false;
+            bool retour = false;
             string query = "Update centresanteants set codeCentre=@codeCentre,codeMogataa=@codeMogataa,codeWilaya=@codeWilaya,decriCentreFR=@descriCentreFr,descriCentreAR=@descriCentreAr,idWilaya=@idWilaya,idMogataa=@idMogataa,idCentre=@idCentre where idCentre = @idCentre";
             MySqlCommand cmd = new MySqlCommand(query, dbCon);
             cmd.Parameters.AddWithValue("@idCentre", centre.IdCentre);
@@ -347,9 +347,9 @@ namespace ApplicationGestionSA.DB
                 cmd.Connection = dbCon;
                 cmd.ExecuteNonQuery();
                 this.CloseConnection();
-                ajouter = true;
+                retour = true;
             }
-            return ajouter;
+            return retour;
         }
         public bool SupprimerCentre(int id)
         {
@@ -536,7 +536,7 @@ namespace ApplicationGestionSA.DB
 
         public bool ModifierPeriode(Periode.Periode p)
         {
-            bool ajouter = false;
+            bool retour = false;
             string query = "UPDATE `dategestionstockmedicament` SET `descriDateGest`=@descriDateGest,`dateDebutStockage`=@dateDebutStockage,`dateFinStockage`=@dateFinStockage,`idCentre`=@idCentre WHERE idDateGest=@idDateGest";
             MySqlCommand cmd = new MySqlCommand(query, dbCon);
             cmd.Parameters.AddWithValue("@descriDateGest", p.Description);
@@ -549,14 +549,14 @@ namespace ApplicationGestionSA.DB
                 cmd.Connection = dbCon;
                 cmd.ExecuteNonQuery();
                 this.CloseConnection();
-                ajouter = true;
+                retour = true;
             }
-            return ajouter;
+            return retour;
         }
 
         public bool SupprimerPeriode(int id)
         {
-            bool ajouter = false;
+            bool retour = false;
             string query = "delete from dategestionstockmedicament where idDateGest = @idDateGest";
             MySqlCommand cmd = new MySqlCommand(query, dbCon);
             cmd.Parameters.AddWithValue("@idDateGest", id);
@@ -566,9 +566,9 @@ namespace ApplicationGestionSA.DB
                 cmd.Connection = dbCon;
                 cmd.ExecuteNonQuery();
                 this.CloseConnection();
-                ajouter = true;
+                retour = true;
             }
-            return ajouter;
+            return retour;
         }
         #endregion
 
