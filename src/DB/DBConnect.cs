@@ -637,12 +637,11 @@ namespace ApplicationGestionSA.DB
                 MySqlDataReader reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
-                    Periode.Periode p = periode;
-                    p.Id = Convert.ToInt32(reader["idDateGest"]);
-                    p.Description = reader["descriDateGest"].ToString()!;
-                    p.DateFin = reader["dateFinStockage"] == DBNull.Value ? null : Convert.ToDateTime(reader["dateFinStockage"]);
-                    p.DateDebut = Convert.ToDateTime(reader["dateDebutStockage"]);
-                    p.IdCentre = Convert.ToInt32(reader["idCentre"]);
+                    periode.Id = Convert.ToInt32(reader["idDateGest"]);
+                    periode.Description = reader["descriDateGest"].ToString()!;
+                    periode.DateFin = reader["dateFinStockage"] == DBNull.Value ? null : Convert.ToDateTime(reader["dateFinStockage"]);
+                    periode.DateDebut = Convert.ToDateTime(reader["dateDebutStockage"]);
+                    periode.IdCentre = Convert.ToInt32(reader["idCentre"]);
                 }
 
                 //close Data Reader
