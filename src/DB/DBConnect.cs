@@ -26,7 +26,7 @@ namespace ApplicationGestionSA.DB
             }
             catch 
             {
-                App.Current.Dispatcher.Invoke((Action)delegate
+                App.Current.Dispatcher.Invoke(delegate
                 {
                     MessageBox.Show("Respectez le lien entre l'application et le serveur MySql !!!");
                 });
