@@ -7,9 +7,8 @@ namespace ApplicationGestionSA.Util
     {
         public static bool ContainsCaseInsensitive(this string source, string substring)
         {
-            var res = CultureInfo.CurrentCulture.CompareInfo.IndexOf(
+            return CultureInfo.CurrentCulture.CompareInfo.IndexOf(
                 source, substring, CompareOptions.IgnoreCase) >= 0;
-            return res;
         }
     }
 }

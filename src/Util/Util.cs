@@ -10,16 +10,11 @@ namespace ApplicationGestionSA.Util
     {
         public static string GetPath()
         {
-            string path = AppDomain.CurrentDomain.BaseDirectory;
-            return path;
+            return AppDomain.CurrentDomain.BaseDirectory;
         }
         public static string PathNoImage()
         {
-            string pathNoImage = "";
-
-            pathNoImage = GetPath() + @"Images\no-image.jpeg";
-
-            return pathNoImage;
+            return GetPath() + @"Images\no-image.jpeg";
         }
         public static void SaveFile(string file)
         {
@@ -46,9 +41,8 @@ namespace ApplicationGestionSA.Util
         public static bool UrlIsValid(string url)
         {
             Uri uriResult;
-            bool valide = Uri.TryCreate(url, UriKind.Absolute, out uriResult)
+            return Uri.TryCreate(url, UriKind.Absolute, out uriResult)
                 && (uriResult.Scheme == Uri.UriSchemeHttp || uriResult.Scheme == Uri.UriSchemeHttps);
-            return valide;
         }
     }
 }
