@@ -4,7 +4,7 @@ using System.Windows.Controls;
 namespace ApplicationGestionSA.Periode
 {
     /// <summary>
-    /// Logique d'interaction pour AjouterPeriode.xaml
+    /// Logique d'interaction pour AjouterPeriodeMedicament.xaml
     /// </summary>
     public partial class AjouterPeriode : Window
     {

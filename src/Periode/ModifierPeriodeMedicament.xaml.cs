@@ -4,7 +4,7 @@ using System.Windows.Controls;
 namespace ApplicationGestionSA.Periode
 {
     /// <summary>
-    /// Logique d'interaction pour ModifierPeriode.xaml
+    /// Logique d'interaction pour ModifierPeriodeMedicament.xaml
     /// </summary>
     public partial class ModifierPeriode : Window
     {
